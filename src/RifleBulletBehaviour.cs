@@ -1,0 +1,42 @@
+using UnityEngine;
+
+/// <summary>
+/// Same self-removal rules as the other projectiles, with damage 25.
+/// </summary>
+public class RifleBulletBehaviour : MonoBehaviour {
+	public static int damage=25;
+	private float fark;
+	private float pos1=1; 
+	private float seconds = 0.05f;
+	void OnTriggerEnter(Collider col){
+		if (col.gameObject.tag == "Monster") {
+			Destroy (gameObject);
+		}
+	}
+	// Use this for initialization
+	void Start () {
+	
+	}
+	void Update(){
+		seconds-=1*Time.deltaTime;
+		if ((transform.position.x<-1285)||(transform.position.y>830)||(Time.timeScale==0)){
+			Destroy(gameObject);
+			
+		}
+		
+	}
+	void FixedUpdate () {
+		if (PauseButtonScript.paused==0){
+			// Removes the bullet when its x has not changed over a 0.05 s sample.
+			if (seconds<=0){
+				fark=pos1-transform.position.x;
+				pos1=transform.position.x;
+				if (fark==0){
+					Destroy(gameObject);
+					
+				}
+				seconds =0.05f;
+			}
+		}
+	}
+}

@@ -21,8 +21,8 @@ public class MonsterSummon : MonoBehaviour {
 	public GameObject[] monsters = new GameObject[9];
 
 	/// <summary>
-	/// Static, so any script can read it without a reference to this spawner. This class only ever
-	/// sets it to true.
+	/// Static, so any script can read it without a reference to this spawner. Start lowers it for
+	/// the new wave; after that this class only sets it to true.
 	/// </summary>
 	public static bool isEnd;
 
@@ -54,9 +54,10 @@ public class MonsterSummon : MonoBehaviour {
 	/// </summary>
 	void Start () {
 		wave = StartNewDay.nextWave;
-		// The static counter keeps its value across scene loads. Without this reset, a new wave
-		// would start from the previous wave's count and could end at once.
+		// The static counter and flag keep their values across scene loads. Without this reset, a
+		// new wave would start from the previous wave's count and could end at once.
 		sayi = -1;
+		isEnd = false;
 		if (wave == 1) {
 			// The base is kept alive across scene loads below. This lookup stops a second base
 			// from being created when wave 1 starts again while the first one still exists.

@@ -42,7 +42,7 @@ public abstract class GameTest : IDisposable {
 	}
 
 	protected void Fail() {
-		MonsterBehaviour monster = QuietWave();
+		QuietWave();
 		MonsterBehaviour.kaleHp = 10;
 		Assert.True(WaitFor(() => Find("Failed(Clone)") != null, 30));
 	}

@@ -15,7 +15,7 @@ namespace UnityEngine {
 		}
 
 		internal static List<GameObject> objects = new List<GameObject>();
-		internal static List<Object> destroyed = new List<Object>();
+		internal static HashSet<Object> destroyed = new HashSet<Object>();
 		internal static string sceneToLoad;
 		internal static bool building;
 		static List<Routine> routines = new List<Routine>();
@@ -57,7 +57,7 @@ namespace UnityEngine {
 			Time.deltaTime = seconds * Time.timeScale;
 			clock += Time.deltaTime;
 			foreach (MonoBehaviour b in Behaviours()) {
-				if (!b.started) {
+				if (!b.started && Live(b)) {
 					b.started = true;
 					Call(b, "Start");
 				}
@@ -71,7 +71,7 @@ namespace UnityEngine {
 			foreach (Routine r in routines.ToArray()) if (r.wake <= clock) Step(r);
 			labels.Clear();
 			Each("OnGUI");
-			foreach (Object o in destroyed.ToArray()) {
+			foreach (Object o in destroyed) {
 				if (o is GameObject) Remove((GameObject)o);
 				else {
 					((Component)o).gameObject.components.Remove((Component)o);
@@ -224,12 +224,15 @@ namespace UnityEngine {
 
 		static List<MonoBehaviour> Behaviours() {
 			List<MonoBehaviour> found = new List<MonoBehaviour>();
-			foreach (GameObject go in objects.ToArray()) if (!Pending(go)) found.AddRange(Scripts(go));
+			foreach (GameObject go in objects.ToArray()) found.AddRange(Scripts(go));
 			return found;
 		}
 
+		// Not destroyed, so far in this frame.
+		static bool Live(MonoBehaviour b) { return !destroyed.Contains(b) && !Pending(b.gameObject); }
+
 		static void Each(string message) {
-			foreach (MonoBehaviour b in Behaviours()) if (b.started && !b.Gone() && !Pending(b.gameObject) && !destroyed.Contains(b)) Call(b, message);
+			foreach (MonoBehaviour b in Behaviours()) if (b.started && Live(b)) Call(b, message);
 		}
 
 		static void Call(MonoBehaviour b, string message, params object[] args) {

@@ -24,7 +24,7 @@ namespace UnityEngine {
 			return Engine.Instantiate(original, position, rotation);
 		}
 		public static void Destroy(Object obj) {
-			if (!IsNull(obj) && !Engine.destroyed.Contains(obj)) Engine.destroyed.Add(obj);
+			if (!IsNull(obj)) Engine.destroyed.Add(obj);
 		}
 		public static void DontDestroyOnLoad(Object target) {
 			GameObject go = target as GameObject ?? ((Component)target).gameObject;

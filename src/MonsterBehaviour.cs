@@ -84,8 +84,9 @@ public class MonsterBehaviour : MonoBehaviour
             }
 
             // The sprite set above is replaced with "0" on death, since a negative hp would give a
-            // negative percent name.
-            if (hp <= 0)
+            // negative percent name. A venom hit's poison loop has already ticked and handled a
+            // death itself, paying 25.
+            if (hp <= 0 && col.GetComponent<ArrowBehaviourVenom>() == null)
             {
                 transform.Find("HealthBar").GetComponentInChildren<SpriteRenderer>().sprite = Resources.Load("0", typeof(Sprite)) as Sprite;
                 // Range excludes 21, so rand is 1..20 and the laugh shows on one kill in twenty.

@@ -1059,7 +1059,7 @@ public class MonsterSummon : MonoBehaviour {
 					cloneMonster.transform.GetComponent<MonsterBehaviour> ().setMovementSpeed (201);
 				}
 
-				if (sayi != 4 && sayi!= 2 && sayi!= 1  &&  sayi !=7 && sayi!= 3 && sayi!=8 && sayi!=12 && sayi!=10  && sayi!=16 ) {
+				if (sayi != 4 && sayi!= 2 && sayi!= 1  &&  sayi !=7 && sayi!= 3 && sayi!=8 && sayi!=12 && sayi!=10  && sayi!=16 && sayi!=11 ) {
 					cloneMonster = (GameObject)Instantiate (monsters [0], transform.position, transform.rotation);
 					cloneMonster.transform.name = monsters [0].name;
 					cloneMonster.transform.GetComponent<MonsterBehaviour> ().hp = 51;
@@ -1112,7 +1112,7 @@ public class MonsterSummon : MonoBehaviour {
 					cloneMonster.transform.GetComponent<MonsterBehaviour> ().setMovementSpeed (201);
 				}
 
-				if (sayi != 4 && sayi!= 2 && sayi!= 1  &&  sayi !=7 && sayi!= 3 && sayi!=8 && sayi!=12 && sayi!=10  && sayi!=16 ) {
+				if (sayi != 4 && sayi!= 2 && sayi!= 1  &&  sayi !=7 && sayi!= 3 && sayi!=8 && sayi!=12 && sayi!=10  && sayi!=16 && sayi!=11 ) {
 					cloneMonster = (GameObject)Instantiate (monsters [0], transform.position, transform.rotation);
 					cloneMonster.transform.name = monsters [0].name;
 					cloneMonster.transform.GetComponent<MonsterBehaviour> ().hp = 55;
@@ -1220,7 +1220,7 @@ public class MonsterSummon : MonoBehaviour {
 					cloneMonster.transform.GetComponent<MonsterBehaviour> ().setMovementSpeed (201);
 				}
 
-				if (sayi != 4 && sayi!= 2 && sayi!= 1  &&  sayi !=7 && sayi!= 3 && sayi!=8 && sayi!=14 && sayi!=17  && sayi!=10 && sayi!=12 && sayi!=16 ) {
+				if (sayi != 4 && sayi!= 2 && sayi!= 1  &&  sayi !=7 && sayi!= 3 && sayi!=8 && sayi!=14 && sayi!=17  && sayi!=10 && sayi!=12 && sayi!=16 && sayi!=11 ) {
 					cloneMonster = (GameObject)Instantiate (monsters [0], transform.position, transform.rotation);
 					cloneMonster.transform.name = monsters [0].name;
 					cloneMonster.transform.GetComponent<MonsterBehaviour> ().hp = 60;
@@ -1341,7 +1341,7 @@ public class MonsterSummon : MonoBehaviour {
 					cloneMonster.transform.GetComponent<MonsterBehaviour> ().setMovementSpeed (201);
 				}
 
-				if (sayi != 4 && sayi!= 2 && sayi!= 1  &&  sayi !=7 && sayi!= 3 && sayi!=8 && sayi!=14 && sayi!=17  && sayi!=10 && sayi!=12 && sayi!=16 &&sayi!=11 && sayi!=20 && sayi!=19) {
+				if (sayi != 4 && sayi!= 2 && sayi!= 1  &&  sayi !=7 && sayi!= 3 && sayi!=8 && sayi!=14 && sayi!=17  && sayi!=10 && sayi!=12 && sayi!=16 &&sayi!=11 && sayi!=20 && sayi!=19 && sayi!=18) {
 					cloneMonster = (GameObject)Instantiate (monsters [0], transform.position, transform.rotation);
 					cloneMonster.transform.name = monsters [0].name;
 					cloneMonster.transform.GetComponent<MonsterBehaviour> ().hp = 63;
@@ -1401,7 +1401,7 @@ public class MonsterSummon : MonoBehaviour {
 					cloneMonster.transform.GetComponent<MonsterBehaviour> ().setMovementSpeed (201);
 				}
 
-				if (sayi != 4 && sayi!= 2 && sayi!= 1  &&  sayi !=7 && sayi!= 14 && sayi!=8 && sayi!=17  && sayi!=10 && sayi!=12 && sayi!=18 &&sayi!=16 && sayi!=20 && sayi!=22 &&sayi!=19) {
+				if (sayi != 4 && sayi!= 2 && sayi!= 1  &&  sayi !=7 && sayi!= 14 && sayi!=8 && sayi!=17  && sayi!=10 && sayi!=12 && sayi!=18 &&sayi!=16 && sayi!=20 && sayi!=22 &&sayi!=19 && sayi!=11 && sayi!=21) {
 					cloneMonster = (GameObject)Instantiate (monsters [0], transform.position, transform.rotation);
 					cloneMonster.transform.name = monsters [0].name;
 					cloneMonster.transform.GetComponent<MonsterBehaviour> ().hp = 63;
@@ -1527,7 +1527,7 @@ public class MonsterSummon : MonoBehaviour {
 					cloneMonster.transform.GetComponent<MonsterBehaviour> ().setMovementSpeed (201);
 				}
 
-				if (sayi != 4 && sayi!= 2 && sayi!= 17  &&  sayi !=7 && sayi!= 11 && sayi!=10 && sayi!=21 &&sayi!=16 && sayi!=20 && sayi!=18 &&sayi!=19 && sayi!=23 && sayi!= 14 && sayi!=8 && sayi!=12 && sayi!=22 && sayi!=25) {
+				if (sayi != 24 && sayi!= 2 && sayi!= 17  &&  sayi !=7 && sayi!= 11 && sayi!=10 && sayi!=21 &&sayi!=16 && sayi!=20 && sayi!=18 &&sayi!=19 && sayi!=23 && sayi!= 14 && sayi!=8 && sayi!=12 && sayi!=22 && sayi!=25) {
 					cloneMonster = (GameObject)Instantiate (monsters [0], transform.position, transform.rotation);
 					cloneMonster.transform.name = monsters [0].name;
 					cloneMonster.transform.GetComponent<MonsterBehaviour> ().hp = 63;
@@ -1595,7 +1595,7 @@ public class MonsterSummon : MonoBehaviour {
 					cloneMonster.transform.GetComponent<MonsterBehaviour> ().setMovementSpeed (201);
 				}
 
-				if (sayi != 4 && sayi!= 2 && sayi!= 17  &&  sayi !=7 && sayi!= 10 && sayi!=21 && sayi!=28 &&sayi!=16 && sayi!=20 && sayi!=18 &&sayi!=19 && sayi!=23 && sayi!=8 && sayi!=12 && sayi!=25 && sayi!=22) {
+				if (sayi != 4 && sayi!= 2 && sayi!= 17  &&  sayi !=7 && sayi!= 10 && sayi!=21 && sayi!=28 &&sayi!=16 && sayi!=20 && sayi!=18 &&sayi!=19 && sayi!=23 && sayi!=8 && sayi!=12 && sayi!=25 && sayi!=22 && sayi!=11) {
 					cloneMonster = (GameObject)Instantiate (monsters [0], transform.position, transform.rotation);
 					cloneMonster.transform.name = monsters [0].name;
 					cloneMonster.transform.GetComponent<MonsterBehaviour> ().hp = 63;
@@ -1809,7 +1809,7 @@ public class MonsterSummon : MonoBehaviour {
 				}
 
 				else if (sayi != 4 && sayi!= 2 && sayi!= 33  &&  sayi !=7 && sayi!= 28 &&sayi!=16 && sayi!=20
-					&&sayi!=19 && sayi!=23 && sayi!= 14 && sayi!=8 && sayi!=12 && sayi!=25 && sayi!=29 && sayi!=11 && sayi!=17  && sayi!=10) {
+					&&sayi!=19 && sayi!=23 && sayi!=8 && sayi!=12 && sayi!=25 && sayi!=29 && sayi!=11 && sayi!=17  && sayi!=10) {
 					cloneMonster = (GameObject)Instantiate (monsters [0], transform.position, transform.rotation);
 					cloneMonster.transform.name = monsters [0].name;
 					cloneMonster.transform.GetComponent<MonsterBehaviour> ().hp = 63;
@@ -2027,7 +2027,7 @@ public class MonsterSummon : MonoBehaviour {
 					cloneMonster.transform.GetComponent<MonsterBehaviour> ().setMovementSpeed (201);
 			}
 
-			else if (sayi != 2 && sayi!=17 && sayi!= 5  && sayi!= 11  &&  sayi !=1 && sayi!= 29 && sayi!= 3 && sayi!=14 && sayi!=10 && sayi!=7 && sayi!=12 && sayi!=13 && sayi!=36 &&sayi!=16 && sayi!=20 && sayi!=19 && sayi!=23 && sayi!= 34 ) {
+			else if (sayi != 2 && sayi!=17 && sayi!= 5  && sayi!= 11  && sayi!= 29 && sayi!= 3 && sayi!=10 && sayi!=7 && sayi!=12 && sayi!=13 && sayi!=36 &&sayi!=16 && sayi!=20 && sayi!=19 && sayi!=23 && sayi!= 34 ) {
 				cloneMonster = (GameObject)Instantiate (monsters [0], transform.position, transform.rotation);
 				cloneMonster.transform.name = monsters [0].name;
 				cloneMonster.transform.GetComponent<MonsterBehaviour> ().hp = 70;

@@ -46,6 +46,7 @@ public class PauseButtonScript : MonoBehaviour { //butona basıldığında pause
 	void Start () { //Bu class ilk yüklendiğinde çağırılan fonksiyon
 		gold1=CoinSystemScript.coins; //Gold tutar
 		kaleHp1=MonsterBehaviour.kaleHp;
+		PauseMenu_RestartButton.altin1=0;
 	}
 	// Update is called once per frame
 	void Update () {

@@ -28,6 +28,7 @@ public class PauseMenu_PlayButton : MonoBehaviour { //pause ekranından oyun dev
 		else if ((PauseButtonScript.isFailed==false)&&PauseButtonScript.isCleared==false){
 			PauseButtonScript.paused = 0;
 			Time.timeScale = 1;
+			PauseMenu_RestartButton.altin1 = 0;
 			Destroy(transform.parent.gameObject);
 		}
 

@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 public class PauseMenu_RestartButton : MonoBehaviour {
 	public AudioClip clickSound;
-	private static int altin1;
+	public static int altin1;
 	private static int altin2;
 	/// <summary>
 	/// Restarts the current wave, undoing gold earned and restoring castle HP to the values at wave
@@ -32,8 +32,8 @@ public class PauseMenu_RestartButton : MonoBehaviour {
 	}
 	// Use this for initialization
 	void Start () {
-		// altin1 is static, so it keeps the wave-start coins across reloads until the restart
-		// resets it to 0.
+		// altin1 is static: it keeps the coins from when this wave's pause menu or Failed screen
+		// opened until a restart, a resume or a wave's start resets it to 0.
 		if (altin1==0){
 			altin1=CoinSystemScript.coins;
 		}

@@ -81,6 +81,24 @@ public class ScreenTests : GameTest {
 		game.Wait(2);
 		Assert.Null(Find("Cleared(Clone)"));
 		Assert.True(WaitFor(() => FirstMonster() != null, 3));
+		// Coins earned after an earlier pause, or in the wave after a cleared one, are taken back too.
+		Assert.True(WaitFor(() => CoinSystemScript.coins > 0, 20));
+		game.Click("PauseButton");
+		game.Click("Play");
+		Assert.True(WaitFor(() => CoinSystemScript.coins > 10, 20));
+		game.Click("PauseButton");
+		game.Click("Restart");
+		Assert.Equal(0, CoinSystemScript.coins);
+		game = new Game(folder);
+		ClearWave1();
+		int cleared = CoinSystemScript.coins;
+		game.Click("PauseButton");
+		game.Click("Play");
+		game.Click("NextDay");
+		Assert.True(WaitFor(() => CoinSystemScript.coins > cleared, 20));
+		game.Click("PauseButton");
+		game.Click("Restart");
+		Assert.Equal(cleared, CoinSystemScript.coins);
 	}
 
 	[Fact]

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -46,6 +47,23 @@ public class WaveTests : GameTest {
 		Assert.Equal(175, spawns[3].monster.getMovementSpeed());
 		Assert.Equal(-112 + 40, spawns[3].monster.transform.position.y);
 		Assert.Equal(100, spawns[0].monster.getMovementSpeed());
+	}
+
+	// Each slot of a wave spawns on its own 4 s tick, and monsters[0] only where no other type does.
+	[Fact]
+	public void LateWavesSpawnOnEverySlotAndMonster0OnlyWhereNoOtherTypeDoes() {
+		game.Click("NewGame");
+		var slots = new Dictionary<int, int> { { 24, 18 }, { 25, 18 }, { 27, 20 }, { 29, 22 }, { 30, 24 }, { 32, 28 }, { 33, 30 }, { 36, 36 }, { 39, 41 } };
+		foreach (var wave in slots) {
+			StartNewDay.nextWave = wave.Key;
+			game.Click("PauseButton");
+			game.Click("Restart");
+			// Above 100 the monsters at the wall do not hit, so the castle holds and the wave plays out.
+			MonsterBehaviour.kaleHp = 1000;
+			var ticks = Spawns(1000, 4 * wave.Value + 2).GroupBy(s => s.time).ToList();
+			Assert.Equal(wave.Value, ticks.Count);
+			Assert.All(ticks, tick => Assert.True(tick.Count() == 1 || tick.All(s => s.monster.name != "Monster0"), "wave " + wave.Key));
+		}
 	}
 
 	[Fact]
@@ -162,6 +180,14 @@ public class WaveTests : GameTest {
 		game.Wait(0.2f);
 		Assert.True(monster == null);
 		Assert.Equal(25, CoinSystemScript.coins);
+		// A venom hit whose first tick kills at once pays the 25 alone.
+		Assert.True(WaitFor(() => FirstMonster() != null, 6));
+		monster = FirstMonster();
+		monster.hp = 3.2f;
+		Shoot("VenomArrow", monster.transform.position.x, -112);
+		game.Wait(Game.Step);
+		Assert.True(monster == null);
+		Assert.Equal(50, CoinSystemScript.coins);
 	}
 
 	[Fact]

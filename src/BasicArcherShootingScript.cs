@@ -33,8 +33,7 @@ public class BasicArcherShootingScript : MonoBehaviour {
 			seconds=3f;
 		}
 		if(clone!=null&& enemy!=null&& PauseButtonScript.paused==0){
-			// 57.29578 converts radians to degrees for the rotation about the z axis.
-			angle= Mathf.Atan2(enemy.transform.position.y-transform.position.y,enemy.transform.position.x-transform.position.x)*57.29578f;
+			angle= Mathf.Atan2(enemy.transform.position.y-transform.position.y,enemy.transform.position.x-transform.position.x)*Mathf.Rad2Deg;
 			clone.transform.rotation=Quaternion.AngleAxis(angle,Vector3.forward);
 			// A step of 10 units per physics step moves the arrow onto the target without
 			// overshooting.

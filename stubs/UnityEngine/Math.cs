@@ -67,6 +67,7 @@ namespace UnityEngine {
 
 	public static class Mathf {
 		public const float PI = (float)Math.PI;
+		public const float Rad2Deg = 180 / PI;
 		public static float Atan2(float y, float x) { return (float)Math.Atan2(y, x); }
 	}
 

@@ -15,8 +15,7 @@ public class NewGameScript : MonoBehaviour {
 		if (GameObject.Find ("NewGameWarning")==null){
 			AudioSource.PlayClipAtPoint(clickSound, Camera.main.transform.position);
 			if (File.Exists(Application.persistentDataPath +"/playerInfo.dat")){
-				Vector3 a=new Vector3();
-				a=GameObject.Find("Button1Quit").transform.position;
+				Vector3 a=GameObject.Find("Button1Quit").transform.position;
 				Instantiate(newGameWarning,new Vector3(a.x,a.y+20,-2),transform.rotation);
 			}
 			else {

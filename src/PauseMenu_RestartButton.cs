@@ -3,7 +3,6 @@ using UnityEngine.SceneManagement;
 public class PauseMenu_RestartButton : MonoBehaviour {
 	public AudioClip clickSound;
 	public static int altin1;
-	private static int altin2;
 	/// <summary>
 	/// Restarts the current wave, undoing gold earned and restoring castle HP to the values at wave
 	/// start.
@@ -19,13 +18,11 @@ public class PauseMenu_RestartButton : MonoBehaviour {
 			if (altin1==CoinSystemScript.coins){
 				CoinSystemScript.coins-=altin2;
 			}
-			int kale = GameObject.Find("PauseButton").GetComponentInChildren<PauseButtonScript>().kaleHp1;
-			MonsterBehaviour.kaleHp=kale;
+			MonsterBehaviour.kaleHp=GameObject.Find("PauseButton").GetComponentInChildren<PauseButtonScript>().kaleHp1;
 		}
 		else{
 			TextsFailed.isFailed=false;
-			int kale = GameObject.Find("PauseButton").GetComponentInChildren<PauseButtonScript>().kaleHp2=GameObject.Find("PauseButton").GetComponentInChildren<PauseButtonScript>().kaleHp1;
-			MonsterBehaviour.kaleHp=kale;
+			MonsterBehaviour.kaleHp=GameObject.Find("PauseButton").GetComponentInChildren<PauseButtonScript>().kaleHp2=GameObject.Find("PauseButton").GetComponentInChildren<PauseButtonScript>().kaleHp1;
 		}
 		altin1=0;
 		SceneManager.LoadScene ("Wave "+StartNewDay.nextWave);

@@ -25,8 +25,8 @@ public class AddArcherButton3Script : MonoBehaviour {
 		public void AddArcher(){
 		// The count of "Archer"-tagged objects decides where the new archer goes, so every placed
 		// archer must carry that tag.
-		GameObject[] arrowGOs = GameObject.FindGameObjectsWithTag ("Archer");
-		if (arrowGOs.Length==1)	{
+		GameObject[] archerGOs = GameObject.FindGameObjectsWithTag ("Archer");
+		if (archerGOs.Length==1)	{
 			posx=Slot1.posx;
 			posy=Slot1.posy;
 			GameObject basicArcherClone1 = Instantiate (basicArcher, new Vector3 (posx, posy, 0), transform.rotation)as GameObject;
@@ -42,16 +42,16 @@ public class AddArcherButton3Script : MonoBehaviour {
 			Slot1.posy=posy+35;
 		
 		}
-		else if (arrowGOs.Length==8||arrowGOs.Length==15||arrowGOs.Length==22)	{ 
-			if (arrowGOs.Length==8)
+		else if (archerGOs.Length==8||archerGOs.Length==15||archerGOs.Length==22)	{ 
+			if (archerGOs.Length==8)
 			{Slot1.posy=Slot1.ilkPosy;
 			Slot1.posx=Slot1.ilkPosx+85;
 			}
-			else if(arrowGOs.Length==15) 
+			else if(archerGOs.Length==15) 
 			{Slot1.posy=Slot1.ilkPosy;
 			Slot1.posx=Slot1.ilkPosx+170;
 			}
-			else	if(arrowGOs.Length==22) 
+			else	if(archerGOs.Length==22) 
 			{Slot1.posy=Slot1.ilkPosy;
 			Slot1.posx=Slot1.ilkPosx+255;
 			}
@@ -78,7 +78,7 @@ public class AddArcherButton3Script : MonoBehaviour {
 		}
 		// The count is taken before this archer is added, so the game quits while placing the 28th
 		// archer.
-		if (arrowGOs.Length==27){
+		if (archerGOs.Length==27){
 			Application.Quit();
 		}
 	}

@@ -25,9 +25,9 @@ public class AddArcherButtonScript : MonoBehaviour {
 		public void AddArcher(){
 		// The archer count read here, before the new archer exists, picks its slot, so all archers
 		// need the "Archer" tag.
-		GameObject[] arrowGOs = GameObject.FindGameObjectsWithTag ("Archer");
-		Debug.Log ("gosLenght="+arrowGOs.Length);
-		if (arrowGOs.Length==1)	{
+		GameObject[] archerGOs = GameObject.FindGameObjectsWithTag ("Archer");
+		Debug.Log ("gosLenght="+archerGOs.Length);
+		if (archerGOs.Length==1)	{
 			Debug.Log ("Slot1posx="+Slot1.posx);
 			posx=Slot1.posx;
 			posy=Slot1.posy;
@@ -43,16 +43,16 @@ public class AddArcherButtonScript : MonoBehaviour {
 			Slot1.posy=posy+35;
 			
 		}
-		else if (arrowGOs.Length==8||arrowGOs.Length==15||arrowGOs.Length==22)	{ 
-			if (arrowGOs.Length==8)
+		else if (archerGOs.Length==8||archerGOs.Length==15||archerGOs.Length==22)	{ 
+			if (archerGOs.Length==8)
 			{Slot1.posy=Slot1.ilkPosy;
 			Slot1.posx=Slot1.ilkPosx+85;
 			}
-			else if(arrowGOs.Length==15) 
+			else if(archerGOs.Length==15) 
 			{Slot1.posy=Slot1.ilkPosy;
 			Slot1.posx=Slot1.ilkPosx+170;
 			}
-			else	if(arrowGOs.Length==22) 
+			else	if(archerGOs.Length==22) 
 			{Slot1.posy=Slot1.ilkPosy;
 			Slot1.posx=Slot1.ilkPosx+255;
 			}
@@ -78,7 +78,7 @@ public class AddArcherButtonScript : MonoBehaviour {
 			Slot1.posy=Slot1.posy+35;
 		}
 		// Checked against the count from before placement, so quitting happens on the 28th archer.
-		if (arrowGOs.Length==27){
+		if (archerGOs.Length==27){
 			Application.Quit();
 		}
 	}
